@@ -2,7 +2,6 @@
  * Carries one notification to send: the target user id, a token string, and the title and body
  * text.
  */
-using DataLayer.Models.Child.AdminPanel;
 using DataLayer.Models.Child.User;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;

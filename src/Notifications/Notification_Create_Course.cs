@@ -3,7 +3,6 @@
  * optional sender, a required recipient, a message of up to 255 characters, a timestamp, a read
  * flag and a status code.
  */
-using DataLayer.Models.Child.AdminPanel;
 using DataLayer.Models.Child.User;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;

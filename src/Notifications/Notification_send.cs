@@ -2,7 +2,6 @@
  * Maps a sent-notification row for Entity Framework Core, with a generated key, title, body, type,
  * sent flag and sent date, and a link to the receiving user through user_id.
  */
-using DataLayer.Models.Child.AdminPanel;
 using DataLayer.Models.Child.User;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;

@@ -70,6 +70,6 @@ namespace DataLayer.Models.Child.Inspection
         /// fills it after a query.
         /// </summary>
         [NotMapped]
-        public List<RepairDetailDto>? RepairDetails { get; set; }
+        public List<Repair_GetById>? RepairDetails { get; set; }
     }
 }

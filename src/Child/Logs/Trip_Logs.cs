@@ -25,12 +25,11 @@ namespace DataLayer.Models.Child.Logs
         [Column("trip_id", TypeName = "int")]
         public required int trip_id { get; set; }
         /// <summary>
-        /// Defaults to an empty Trip_Creation instead of null, so code that reads the navigation
-        /// before it is loaded sees a blank trip rather than a null reference; trip_id stays the
-        /// column that links the log to its trip.
+        /// Stays null until the trip is loaded, so a log added by trip_id alone inserts no trip;
+        /// trip_id stays the column that links the log to its trip.
         /// </summary>
         [ForeignKey("trip_id")]
-        public virtual Trip_Creation trip_Creation { get; set; } = new Trip_Creation();
+        public virtual Trip_Creation trip_Creation { get; set; }
         [Column("icons", TypeName = "int")]
         public Icons? icons { get; set; }
         [Column("label", TypeName = "varchar")]

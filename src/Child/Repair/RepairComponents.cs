@@ -22,7 +22,8 @@ namespace DataLayer.Models.Child.Repair
         public string issue { get; set; }
 
         /// <summary>
-        /// EF Core stores this enum as its integer value by default.
+        /// Child_dbcontext stores this enum by its member name, the text that status_constraint
+        /// accepts.
         /// </summary>
         public RepairComponentStatus status { get; set; }
     }

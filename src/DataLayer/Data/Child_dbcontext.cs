@@ -19,6 +19,7 @@ namespace DataLayer.Data
 {
     public class Child_dbcontext : DbContext
     {
+        public Child_dbcontext(DbContextOptions<Child_dbcontext> options) : base(options) { }
       
         public DbSet<user_roles> user_Roles { get; set; }
 
@@ -50,6 +51,7 @@ namespace DataLayer.Data
 
         protected override void OnModelCreating(ModelBuilder modelBuilder)
         {
+            modelBuilder.Entity<RepairComponents>().Property(r => r.status).HasConversion<string>();
             modelBuilder.Entity<RepairComponents>()
                 .ToTable(t =>
                 {

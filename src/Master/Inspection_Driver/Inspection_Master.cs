@@ -5,13 +5,9 @@
  */
 using DataLayer.Models.Enum;
 using DataLayer.Models.Master.Company;
-using DataLayer.Models.Master.Industry;
-using DataLayer.Models.Master.Migrations;
-using DataLayer.Models.Master.ticket;
 using DataLayer.Models.Master.Trip_Driver;
 using DataLayer.Models.Master.User_Master;
 using DataLayer.Models.Master.Vehicle_Master;
-using DataLayer.Models.Master.vehicle_master;
 using Microsoft.AspNetCore.Http;
 using Microsoft.EntityFrameworkCore;
 using System;

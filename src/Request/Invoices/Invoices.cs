@@ -6,7 +6,6 @@
  * id when updated. An update may carry its lines along. No type here computes tax or totals:
  * sub_amount, tax and total arrive as the caller sends them.
  */
-using DataLayer.Models.Entities.invoice;
 using DataLayer.Models.Enums;
 using Microsoft.AspNetCore.Http;
 using System;

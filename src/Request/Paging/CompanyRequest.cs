@@ -4,7 +4,6 @@
  * carry a user or admin id. A result pairs a total count with one sequence of items, and a company
  * row is returned as a flat summary.
  */
-using DataLayer.Models.Entities.Users;
 using DataLayer.Models.Enums;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

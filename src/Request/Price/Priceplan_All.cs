@@ -4,7 +4,6 @@
  * per-role counts. Beside them sit feature lists and whole-number amounts marked NotMapped, which
  * Entity Framework Core leaves out of its model, so code must fill them after a plan is read.
  */
-using DataLayer.Models.Entities.price;
 using DataLayer.Models.Enums;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -4,6 +4,7 @@
  */
 using System.Collections.Generic;
 using DataLayer.Models.Master.Company;
+using DataLayer.Models.Request.Price;
 using DataLayer.Models.Response.Repair;
 using company = DataLayer.Models.Master.Company.company;
 
@@ -18,7 +19,7 @@ namespace DataLayer.Models.Response.Company
         public int DriverCount { get; set; }
         public int NoOfTruckCount { get; set; }
 
-        public List<PricingPlanData>? PricingPlans { get; set; }
+        public List<Priceplan_All>? PricingPlans { get; set; }
     }
 
 }

@@ -3,7 +3,6 @@
  * total named TruckCount.
  */
 using DataLayer.Models.Master.Company;
-using DataLayer.Models.Master.Subscription;
 using DataLayer.Models.Response.Repair;
 using company = DataLayer.Models.Master.Company.company;
 

@@ -11,7 +11,7 @@ namespace DataLayer.Models.Response.Inspection
         public string? Trip_Id { get; set; }
         public string? Inspection_refid { get; set; }
         public int Insp_Id { get; set; }
-        public Trip.VehicleDetails? Vehicle { get; set; }
+        public OwnDriver_res.Vehicle_All? Vehicle { get; set; }
         public string? Driver { get; set; }
         public string? Driver_signatureImage { get; set; }
         /// <summary>
@@ -41,7 +41,7 @@ namespace DataLayer.Models.Response.Inspection
         public string? trip_Status { get; set; }
         public string? Inspection_refid { get; set; }
         public int Insp_Id { get; set; }
-        public Trip.VehicleDetails? Vehicle { get; set; }
+        public OwnDriver_res.Vehicle_All? Vehicle { get; set; }
         public string? Driver { get; set; }
         public string? Driver_signatureImage { get; set; }
         public DateTime Inspection_Date { get; set; }
@@ -50,7 +50,7 @@ namespace DataLayer.Models.Response.Inspection
         public string? Inspection_Status { get; set; }
         public string? Status { get; set; }
         public string? InspectionJson { get; set; }
-        public Repair.RepairDetails? RepairDetails { get; set; }
+        public Repair.Repair_GetById? RepairDetails { get; set; }
 
     }
 

@@ -80,7 +80,7 @@ namespace DataLayer.Models.Response.Repair
         /// <summary>
         /// Nested object with no initializer, so it is null until assigned.
         /// </summary>
-        public Repair_all Repair_System { get; set; }
+        public Repair_System Repair_System { get; set; }
 
     }
 
