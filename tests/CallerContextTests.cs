@@ -13,6 +13,7 @@ using DataLayer.Models.Master.Product_;
 using DataLayer.Models.Master.Quiz_;
 using DataLayer.Models.Master.Subscription_table;
 using DataLayer.Models.Master.subplans;
+using DataLayer.Models.Master.Super_admin;
 using DataLayer.Models.Master.Trip_Driver;
 using DataLayer.Models.Master.User_Master;
 using DataLayer.Models.Master.Vehicle_Master;
@@ -26,6 +27,7 @@ namespace DataLayer.Tests
     public class MasterContext(DbContextOptions<MasterContext> options) : DbContext(options)
     {
         public DbSet<company> companies { get; set; }
+        public DbSet<superadmins> superadmins { get; set; }
         public DbSet<company_plans> company_plans { get; set; }
         public DbSet<pricing_plans> pricing_plans { get; set; }
         public DbSet<Courseadmin> courseadmins { get; set; }

@@ -24,7 +24,7 @@ namespace DataLayer.Tests
         readonly MariaDb db;
         public ChildContextTests(MariaDb db) => this.db = db;
 
-        static User_Creation NewUser() => new User_Creation
+        internal static User_Creation NewUser() => new User_Creation
         {
             firstname = "Asha", lastname = "Rao", email = "asha@example.com", phone = "5550100", address = "1 Main St",
             address2 = "", city = "Pune", state = "MH", password_hash = "hash", roles = 3, status = Status.active

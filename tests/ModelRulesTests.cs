@@ -1,5 +1,5 @@
 /*
- * Rules that live in the library's own classes: the plan expiry flag, request validation
+ * Rules that live in the library's own classes: the plan expiry flag, request and user validation
  * attributes and the inspection checklist JSON shape.
  */
 using System.ComponentModel.DataAnnotations;
@@ -47,6 +47,7 @@ namespace DataLayer.Tests
             Assert.Empty(Errors(truck));
             truck.vin_number = new string('V', 18);
             Assert.Contains("vin_number", Assert.Single(Errors(truck)));
+            Assert.Empty(Errors(ChildContextTests.NewUser()));
         }
 
         public const string CkJson = """

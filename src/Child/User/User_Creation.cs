@@ -143,8 +143,7 @@ namespace DataLayer.Models.Child.User
         /// An int value apart from the roles_by_user join rows; changing one does not update the
         /// other here.
         /// </summary>
-        [MaxLength(100)]
-        [Column("roles", TypeName = "varchar")]
+        [Column("roles", TypeName = "varchar(100)")]
         public int roles { get; set; }
 
 
